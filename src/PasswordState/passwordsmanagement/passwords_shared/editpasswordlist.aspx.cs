@@ -56,16 +56,6 @@ public partial class passwords_shared_editpasswordlist : Page, IRequiresSessionS
 	protected RadComboBox GenField2FieldType { get; set; }
 	protected CheckBox GenericField3EncryptCheckBox { get; set; }
 	protected RadComboBox GenField3FieldType { get; set; }
-	protected CheckBox GenericField4EncryptCheckBox { get; set; }
-	protected RadComboBox GenField4FieldType { get; set; }
-	protected CheckBox GenericField5EncryptCheckBox { get; set; }
-	protected RadComboBox GenField5FieldType { get; set; }
-	protected CheckBox GenericField6EncryptCheckBox { get; set; }
-	protected RadComboBox GenField6FieldType { get; set; }
-	protected CheckBox GenericField7EncryptCheckBox { get; set; }
-	protected RadComboBox GenField7FieldType { get; set; }
-	protected CheckBox GenericField8EncryptCheckBox { get; set; }
-	protected RadComboBox GenField8FieldType { get; set; }
 	protected CheckBox GenericField9EncryptCheckBox { get; set; }
 	protected RadComboBox GenField9FieldType { get; set; }
 	protected CheckBox GenericField10EncryptCheckBox { get; set; }

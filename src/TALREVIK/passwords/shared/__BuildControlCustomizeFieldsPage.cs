@@ -8,13 +8,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using PasswordManagerADM;
-    using PasswordManagerBLL;
-    using Settings;
-    using ExchangePrincipals;
-    using PwmDataSetTableAdapters;
-    using AuditLogTableAdapters;
-    using EntryDataSetTableAdapters;
     
     
     public partial class passwords_shared_editpasswordlist_aspx : global::passwords_shared_editpasswordlist {

@@ -1,0 +1,17 @@
+a
+//@piece
+b
+//@piece
+c
+//@piece
+d
+//@piece
+e
+//@piece
+f
+//@piece
+g
+//@piece
+h
+//@piece
+</script>
