@@ -25,7 +25,9 @@ namespace Passwordstate
 
 		internal static DataTable Query(string sql, params object[] args)
 		{
+			// Read as it is: the provider's key information is not kept as constraints
 			DataTable dt = new DataTable();
+			new DataSet() { EnforceConstraints = false }.Tables.Add(dt);
 			using (SqliteConnection connection = Open())
 			using (SqliteDataReader reader = Command(connection, sql, args).ExecuteReader())
 				dt.Load(reader);

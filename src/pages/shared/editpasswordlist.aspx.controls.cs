@@ -166,6 +166,10 @@ public partial class passwords_shared_editpasswordlist
 	protected HtmlForm form1 { get; set; }
 	protected Literal litHead { get; set; }
 
+	// Mono's System.Web, which runs the page here, has no Control.ValidateRequestMode for FrameworkInitialize to set:
+	// request validation is off for the page through web.config (pages validateRequest="false").
+	protected new System.Web.UI.ValidateRequestMode ValidateRequestMode { get; set; }
+
 	// Backing fields of the properties in Shared2/PasswordDetails.cs
 	private RadComboBox _GenField3PasswordStrengthPolicy;
 	private RadComboBox _GenField3PasswordGenerator;
