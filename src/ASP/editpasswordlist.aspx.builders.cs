@@ -1442,7 +1442,7 @@ namespace ASP
             CheckBox ctrl = new CheckBox();
             PreventPasswordReuseCheckBox = ctrl;
             ctrl.ID = "PreventPasswordReuseCheckBox";
-            ctrl.Attributes.Add("onclick", "PreventPasswordReuseClicked();");
+            ctrl.InputAttributes.Add("onclick", "PreventPasswordReuseClicked();");
             return ctrl;
         }
 
@@ -1595,7 +1595,7 @@ namespace ASP
             CheckBox ctrl = new CheckBox();
             SetExpiryDateOption = ctrl;
             ctrl.ID = "SetExpiryDateOption";
-            ctrl.Attributes.Add("onclick", "SetExpiryDateClicked();");
+            ctrl.InputAttributes.Add("onclick", "SetExpiryDateClicked();");
             return ctrl;
         }
 
@@ -1625,7 +1625,7 @@ namespace ASP
             CheckBox ctrl = new CheckBox();
             ExpiryDateResetOption = ctrl;
             ctrl.ID = "ExpiryDateResetOption";
-            ctrl.Attributes.Add("onclick", "ResetExpiryDateClicked();");
+            ctrl.InputAttributes.Add("onclick", "ResetExpiryDateClicked();");
             return ctrl;
         }
 
@@ -1743,7 +1743,7 @@ namespace ASP
             CheckBox ctrl = new CheckBox();
             LinkToTemplate = ctrl;
             ctrl.ID = "LinkToTemplate";
-            ctrl.Attributes.Add("onclick", "LinkToTemplateClicked();");
+            ctrl.InputAttributes.Add("onclick", "LinkToTemplateClicked();");
             return ctrl;
         }
 

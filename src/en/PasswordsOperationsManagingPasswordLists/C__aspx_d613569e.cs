@@ -851,6 +851,7 @@ namespace ASP {
             
             #line 323 "C:\Websites\Test\Passwords\shared\editpasswordlist.aspx"
             @__ctrl.CssClass = "stLink2";
+            @__ctrl.OnClientClick = "GenerateNewKey(); return false;";
 
             #line default
             #line hidden
