@@ -167,7 +167,7 @@ public partial class passwords_shared_editpasswordlist
 	protected Literal litHead { get; set; }
 
 	// Mono's System.Web, which runs the page here, has no Control.ValidateRequestMode for FrameworkInitialize to set:
-	// request validation is off for the page through web.config (pages validateRequest="false").
+	// request validation is off for the page through web.config (requestValidationMode 2.0, validateRequest="false").
 	protected new System.Web.UI.ValidateRequestMode ValidateRequestMode { get; set; }
 
 	// Backing fields of the properties in Shared2/PasswordDetails.cs

@@ -137,7 +137,7 @@ public partial class passwords_shared_editpasswordlist : Page, IRequiresSessionS
 
 		if (APIAllowedIPRanges.Text != "")
 		{
-			string[] arrayIPs = APIAllowedIPRanges.Text.Split('\n');
+			string[] arrayIPs = APIAllowedIPRanges.Text.Split(new char[] { '\r', '\n' });
 			foreach (string IP in arrayIPs)
 			{
 				if (IP != "")
