@@ -1609,6 +1609,7 @@ namespace ASP
             TextBox ctrl = new TextBox();
             SetExpiryDate = ctrl;
             ctrl.ID = "SetExpiryDate";
+            ctrl.EnableViewState = false;
             ctrl.Width = new Unit(30D, UnitType.Pixel);
             ctrl.MaxLength = 4;
             ctrl.Text = "0";
@@ -1639,6 +1640,7 @@ namespace ASP
             TextBox ctrl = new TextBox();
             ResetExpiryDate = ctrl;
             ctrl.ID = "ResetExpiryDate";
+            ctrl.EnableViewState = false;
             ctrl.Width = new Unit(30D, UnitType.Pixel);
             ctrl.MaxLength = 4;
             ctrl.Text = "0";
