@@ -170,6 +170,13 @@ public partial class passwords_shared_editpasswordlist
 	// request validation is off for the page through web.config (requestValidationMode 2.0, validateRequest="false").
 	protected new System.Web.UI.ValidateRequestMode ValidateRequestMode { get; set; }
 
+	// Mono writes a multi-line TextBox's text after an indented line break, and the browser keeps the indent in the value:
+	// the page is written without indents, so that the text in the box is the control's Text.
+	protected override System.Web.UI.HtmlTextWriter CreateHtmlTextWriter(System.IO.TextWriter tw)
+	{
+		return new System.Web.UI.HtmlTextWriter(tw, string.Empty);
+	}
+
 	// Backing fields of the properties in Shared2/PasswordDetails.cs
 	private RadComboBox _GenField3PasswordStrengthPolicy;
 	private RadComboBox _GenField3PasswordGenerator;
