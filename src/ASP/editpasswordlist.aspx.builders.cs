@@ -783,7 +783,7 @@ namespace ASP
             Label ctrl = new Label();
             SiteLocation = ctrl;
             ctrl.ID = "SiteLocation";
-            ctrl.Text = "Internal";
+            ctrl.Text = "";
             return ctrl;
         }
 

@@ -36,8 +36,8 @@ namespace PasswordVault.Tests
 			Assert.Contains("$find(\"PasswordGeneratorComboBox\");", script);
 			Assert.Contains("getElementById('LinkedTemplateAlert');", script);
 			Assert.Contains("var returnToAdminArea = 'True';", script);
-			Assert.EndsWith("}\r\n" + new string(' ', 11) + "</script>", script.Replace("\n", "\r\n").Replace("\r\r\n", "\r\n"));
-			Assert.Equal("GenerateNewKey(); return false;", alice.Element("GenerateNewKeyButton")["onclick"].Replace("&#39;", "'").Replace("javascript:", ""));
+			Assert.Matches("alert\\('The Password List settings have been saved.'\\);\\s*}\\s*}\\s*</script>$", script);
+			Assert.Equal("GenerateNewKey(); return false;", alice.Element("GenerateNewKeyButton")["onclick"]);
 		}
 
 		[Fact]
