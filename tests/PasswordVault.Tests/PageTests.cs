@@ -72,6 +72,7 @@ namespace PasswordVault.Tests
 				Browser browser = new Browser(site, user);
 				Assert.Equal(HttpStatusCode.Found, browser.Open(1).StatusCode);
 				Assert.Equal("/error/insufficientpermissions.aspx", browser.Response.Headers.Location.OriginalString);
+				Assert.DoesNotContain("Web Servers", browser.Html);
 			}
 			Browser fromAdministration = new Browser(site, "carol", "NavigatedFromAdministration=True&APR_Private_Enabled=True&APR_Shared_Enabled=True");
 			Assert.Equal(HttpStatusCode.OK, fromAdministration.Open(1).StatusCode);

@@ -34,7 +34,7 @@ public partial class passwords_shared_editpasswordlist : System.Web.UI.Page
             if (dt.Rows.Count == 0)
             {
                 System.Web.HttpContext.Current.Session["FunctionCall"] = "Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + MethodBase.GetCurrentMethod().Name.ToString();
-                Response.Redirect("/error/insufficientpermissions.aspx", false); 
+                Response.Redirect("/error/insufficientpermissions.aspx"); 
             }
             else
             {
