@@ -177,7 +177,7 @@ public partial class passwords_shared_editpasswordlist
 		return new System.Web.UI.HtmlTextWriter(tw, string.Empty);
 	}
 
-	// Backing fields of the properties in Shared2/PasswordDetails.cs
+	// Backing fields of the properties in editpasswordlist.aspx.genericfieldcontrols.cs
 	private RadComboBox _GenField3PasswordStrengthPolicy;
 	private RadComboBox _GenField3PasswordGenerator;
 	private HtmlGenericControl _PasswordField3Settings;
