@@ -21,7 +21,7 @@ public partial class passwords_shared_editpasswordlist : System.Web.UI.Page
 
             litHead.Text = Environment.NewLine + Passwordstate.Common.ReturnCSSStyling();
 
-            DataTable dt = new DataTable();
+            DataTable dt;
 
             if (Request.QueryString["ContextMenu"] == "True")
                 Session["PasswordListID"] = Passwordstate.Crypto.XORDecryption("9119", Request.QueryString["SortSeed"]);
@@ -33,7 +33,7 @@ public partial class passwords_shared_editpasswordlist : System.Web.UI.Page
 
             if (dt.Rows.Count == 0)
             {
-                System.Web.HttpContext.Current.Session["FunctionCall"] = "Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + MethodBase.GetCurrentMethod().Name.ToString();
+                System.Web.HttpContext.Current.Session["FunctionCall"] = "Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + MethodBase.GetCurrentMethod().Name;
                 Response.Redirect("/error/insufficientpermissions.aspx"); 
             }
             else
@@ -71,7 +71,7 @@ public partial class passwords_shared_editpasswordlist : System.Web.UI.Page
 			/* Check for "Password Reset" Setting */
 			/* ---------------------------------- */
 
-            if((bool)PrivatePasswordList.Checked & !Convert.ToBoolean(Session["APR_Private_Enabled"]))
+            if(PrivatePasswordList.Checked & !Convert.ToBoolean(Session["APR_Private_Enabled"]))
             {
                 this.PasswordResetEnabled.Enabled = false;
                 this.EnablePasswordResetSchedule.Enabled = false;
@@ -83,7 +83,7 @@ public partial class passwords_shared_editpasswordlist : System.Web.UI.Page
                 this.APR_Label.Visible = true;
             }
 
-            if (!(bool)PrivatePasswordList.Checked & !Convert.ToBoolean(Session["APR_Shared_Enabled"]))
+            if (!PrivatePasswordList.Checked & !Convert.ToBoolean(Session["APR_Shared_Enabled"]))
             {
                 this.PasswordResetEnabled.Enabled = false;
                 this.EnablePasswordResetSchedule.Enabled = false;
@@ -134,7 +134,7 @@ public partial class passwords_shared_editpasswordlist : System.Web.UI.Page
                 GenerateNewKeyButton.CssClass = "stLink2_Disabled";
             }
 
-            if ((bool)PrivatePasswordList.Checked & Convert.ToString(Session["NavigatedFromAdministration"]) == "True")
+            if (PrivatePasswordList.Checked & Convert.ToString(Session["NavigatedFromAdministration"]) == "True")
             {
                 this.RadTabStrip1.FindTabByText("API Key").Enabled = false;
             }
@@ -147,8 +147,7 @@ public partial class passwords_shared_editpasswordlist : System.Web.UI.Page
 
 			if (PrivatePasswordList.Checked == false)
 			{
-				DataTable data = new DataTable();
-				data = Passwordstate.PasswordList.QueryTopFolderPropagatingPermissions(Convert.ToInt32(Session["PasswordListID"]));
+				DataTable data = Passwordstate.PasswordList.QueryTopFolderPropagatingPermissions(Convert.ToInt32(Session["PasswordListID"]));
 
 				if (data.Rows.Count == 0)
 				{

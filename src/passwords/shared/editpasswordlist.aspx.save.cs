@@ -332,7 +332,7 @@ public partial class passwords_shared_editpasswordlist : Page, IRequiresSessionS
 			if (EnablePasswordResetSchedule.Checked)
 			{
 				// If password resets are enabled
-				if (PasswordResetEnabled.Checked == Convert.ToBoolean("True"))
+				if (PasswordResetEnabled.Checked == true)
 					Passwordstate.Password.ApplyAutomaticPasswordRotationSettings(Convert.ToInt32(Session["PasswordListID"]), "Enable", Convert.ToString(EnablePasswordResetSchedule.Checked), resetTask, AddDaysToExpiryDate.Text);
 			}
 			else
@@ -345,6 +345,6 @@ public partial class passwords_shared_editpasswordlist : Page, IRequiresSessionS
 
 		string encryptedPasswordListID = Passwordstate.Crypto.XOREncryption("9119", Convert.ToString(Session["PasswordListID"]));
 		string jsString = "PasswordListSettingsSaved('" + Redirect + "', '" + encryptedPasswordListID + "');";
-		ScriptManager.RegisterStartupScript(this, this.GetType(), "RunJavascript", jsString.ToString(), true);
+		ScriptManager.RegisterStartupScript(this, this.GetType(), "RunJavascript", jsString, true);
 	}
 }
